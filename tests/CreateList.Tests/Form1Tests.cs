@@ -81,12 +81,40 @@ namespace CreateList.Tests
             Assert.Equal("earlier", Create(false, false));
         }
 
+        [Fact]
+        public void DirectoryModeListsTheChosenFoldersFilesInFourForms()
+        {
+            form.TextBox3.Text = "earlier";
+            Assert.Equal("earlier", Create(false, false));
+
+            foreach (var name in new[] { "a.txt", "b.html", "c d.txt" })
+                File.WriteAllText(Path.Combine(folder, name), name);
+            Directory.CreateDirectory(Path.Combine(folder, "sub"));
+            Press(form.Button1, Browse(folder));
+            Assert.Equal(folder, form.TextBox1.Text);
+            Press(form.Button1, Cancel);
+
+            Assert.Equal(new[] { "a.txt", "b.html", "c d.txt" }, Lines(Create(false, false)));
+            Assert.Equal(new[] { "<a href=\"a.txt\">a.txt</a>", "<a href=\"b.html\">b.html</a>", "<a href=\"c d.txt\">c d.txt</a>" }, Lines(Create(true, false)));
+            Assert.Equal(new[] { "<li>a.txt</li>", "<li>b.html</li>", "<li>c d.txt</li>" }, Lines(Create(false, true)));
+            Assert.Equal(new[] { "<li><a href=\"a.txt\">a.txt</a></li>", "<li><a href=\"b.html\">b.html</a></li>", "<li><a href=\"c d.txt\">c d.txt</a></li>" }, Lines(Create(true, true)));
+            form.TextBox2.Text = "*.txt";
+            Assert.Equal(new[] { "a.txt", "c d.txt" }, Lines(Create(false, false)));
+        }
+
         string Create(bool links, bool list)
         {
             form.CheckBox1.Checked = links;
             form.CheckBox2.Checked = list;
             form.Button4.PerformClick();
             return form.TextBox3.Text;
+        }
+
+        // A folder's files come back in no fixed order; each line ends in CR LF.
+        static string[] Lines(string output)
+        {
+            Assert.EndsWith("\r\n", output);
+            return output.Substring(0, output.Length - 2).Split(new[] { "\r\n" }, StringSplitOptions.None).OrderBy(line => line, StringComparer.Ordinal).ToArray();
         }
 
         // Presses the button, then answers each modal form it opens, in turn, with the next answer;
@@ -116,6 +144,22 @@ namespace CreateList.Tests
         {
             Find<ComboBox>(dialog, box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             Click(dialog, "Open");
+        };
+
+        // Mono's folder dialog is a tree; under My Computer, the disk node holds the folders of /.
+        static Action<Form> Browse(string path) => dialog =>
+        {
+            var tree = Find<TreeView>(dialog, view => true);
+            var computer = tree.Nodes[0].Nodes.Cast<TreeNode>().First(node => node.Text == "My Computer");
+            computer.Expand();
+            var folder = computer.Nodes.Cast<TreeNode>().First(node => "/".Equals(node.Tag));
+            foreach (var part in path.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                folder.Expand();
+                folder = folder.Nodes.Cast<TreeNode>().First(node => node.Text == part);
+            }
+            tree.SelectedNode = folder;
+            Click(dialog, "OK");
         };
 
         static readonly Action<Form> Cancel = dialog => Click(dialog, "Cancel");
