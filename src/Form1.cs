@@ -19,6 +19,7 @@ namespace CreateList
             var graphics = this.CreateGraphics();
             DpiX1 = (int)System.Math.Round(graphics.DpiX);
             DpiY1 = (int)System.Math.Round(graphics.DpiY);
+            graphics.Dispose();
             ChangeScreen();
         }
         private void ChangeScreen()
@@ -63,7 +64,7 @@ namespace CreateList
 
             {
                 SelectedFile = OpenFileDialog1.FileName;
-                var fstream = System.IO.File.Open(SelectedFile, System.IO.FileMode.Open);
+                var fstream = System.IO.File.Open(SelectedFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 int x = 1000;
                 // The sniff buffer holds at most 1000 bytes; only the first x bytes are tested,
                 // and the extra trailing byte is never examined.

@@ -38,7 +38,9 @@ namespace CreateList.Tests
 
             var file = Path.Combine(folder, "lines.txt");
             File.WriteAllText(file, "alpha\r\n\r\nbeta gamma\r\n");
-            Press(form.Button3, Open(file));
+            // Another program may hold the file open; choosing it only reads it.
+            using (File.OpenRead(file))
+                Press(form.Button3, Open(file));
             Assert.Equal(file, form.TextBox4.Text);
             Press(form.Button3, Cancel);
 
