@@ -151,7 +151,7 @@ namespace CreateList
                 // with the filter from TextBox2, and each Dir() with no argument returns the next
                 // match.
                 result = FileSystem.Dir(SelectedPath + @"\" + TextBox2.Text);
-                while ((result ?? "") != "")
+                while (!string.IsNullOrEmpty(result))
                 { System.IO.FileInfo fin = new System.IO.FileInfo(result);
                     // Exactly one of the four flag combinations matches, so each pass sets oneline
                     // once.
@@ -164,7 +164,8 @@ namespace CreateList
                     if (!isLinks & isList)
                         oneline = "<li>" + fin.Name + "</li>\r\n";
                     result1 = result1 + oneline;
-                    // Dir() returns an empty string, or null under Mono, once matches run out; either ends the loop.
+                    // Dir() returns an empty string, or null under Mono, once matches run out; either
+                    // ends the loop.
                     result = FileSystem.Dir();
                 }
             }
