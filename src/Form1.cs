@@ -80,7 +80,7 @@ namespace CreateList
                 fstream.Read(bytes, 0, bytes.Length);
                 if (x > 0)
                 {
-                    bool isAscii =true; ;
+                    bool isAscii =true;
                     for (int i = 0; i <= x - 1; i++)
                     {
                         // Only control bytes below 32 that are not in this allowed set reject the
