@@ -66,8 +66,8 @@ namespace CreateList
                 SelectedFile = OpenFileDialog1.FileName;
                 var fstream = System.IO.File.Open(SelectedFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 int x = 1000;
-                // The sniff buffer holds at most 1000 bytes; only the first x bytes are tested,
-                // and the extra trailing byte is never examined.
+                // At most 1000 bytes are tested; the buffer holds one byte more, which is read
+                // but never examined.
                 byte[] bytes = new byte[1001]; 
                 if(fstream.Length<1000)
                 {
